@@ -19,9 +19,9 @@ namespace WindowsFormsApplication1
 
         private void btn2_Click(object sender, EventArgs e)
         {
-            // Wraps back to the first picture, so only indexes 0 to 191 are shown. Button and
-            // timer share i, so both continue one sequence.
-            if (i>=192)
+            // Wraps back to the first picture after the last one. Button and timer share i, so
+            // both continue one sequence.
+            if (i>=ims1.Images.Count)
             {
                 i=0;
             }
@@ -51,7 +51,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ti1_Tick(object sender, EventArgs e)
         {
-            if (i>=192)
+            if (i>=ims1.Images.Count)
             {
                 i = 0;
             }
