@@ -38,8 +38,7 @@ namespace WindowsFormsApplication1
 
         private void btn1_Click(object sender, EventArgs e)
         {
-            DialogResult t = ofd1.ShowDialog();
-            if (t == DialogResult.OK)
+            if (ofd1.ShowDialog() == DialogResult.OK)
             {
                 pic1.ImageLocation = ofd1.FileName;
             }
