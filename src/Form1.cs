@@ -10,8 +10,8 @@ namespace WindowsFormsApplication1
         /// Index of the next picture to show. It starts at 1 because the form's Load handler
         /// already shows picture 0.
         /// </summary>
-        int i=1;
-        int x=0;
+        int nextPicture=1;
+        int seconds=0;
         public Form1()
         {
             InitializeComponent();
@@ -19,14 +19,14 @@ namespace WindowsFormsApplication1
 
         private void btn2_Click(object sender, EventArgs e)
         {
-            // Wraps back to the first picture after the last one. Button and timer share i, so
-            // both continue one sequence.
-            if (i>=ims1.Images.Count)
+            // Wraps back to the first picture after the last one. Button and timer share
+            // nextPicture, so both continue one sequence.
+            if (nextPicture>=ims1.Images.Count)
             {
-                i=0;
+                nextPicture=0;
             }
-            pic1.Image = ims1.Images[i];
-            i++;
+            pic1.Image = ims1.Images[nextPicture];
+            nextPicture++;
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -50,12 +50,12 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ti1_Tick(object sender, EventArgs e)
         {
-            if (i>=ims1.Images.Count)
+            if (nextPicture>=ims1.Images.Count)
             {
-                i = 0;
+                nextPicture = 0;
             }
-            pic1.Image = ims1.Images[i];
-            i++;
+            pic1.Image = ims1.Images[nextPicture];
+            nextPicture++;
         }
 
         private void btn3_Click(object sender, EventArgs e)
@@ -91,9 +91,9 @@ namespace WindowsFormsApplication1
 
         private void ti2_Tick(object sender, EventArgs e)
         {
-            // ti2 ticks every 1000 ms, so x counts the seconds since the form loaded.
-            x++;
-            lbl1.Text =x.ToString();
+            // ti2 ticks every 1000 ms, so seconds counts the seconds since the form loaded.
+            seconds++;
+            lbl1.Text =seconds.ToString();
             lbl2.Text = DateTime.Now.ToString();
         }
     }
